@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace WpfApplication1
+{
+    /// <summary>
+    /// Interaction logic for CryptWin.xaml
+    /// </summary>
+    public partial class CryptWin : Window
+    {
+        public CryptWin()
+        {
+            InitializeComponent();
+            txtBoxKey.Text = GlobalParam.SERVER_KEY;
+        }
+        private void btnValidate_Click(object sender, RoutedEventArgs e)
+        {
+            ServiceSample ss = new ServiceSample();
+            txtDataCrypted.Text=ss.GetPasswordEncrypt(txtBoxData.Text, GlobalParam.SERVER_KEY);
+        }
+    }
+}

@@ -1,0 +1,218 @@
+namespace WpfApplication1.ServiceReference1 {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ErrorType", Namespace="http://schemas.datacontract.org/2004/07/BrilarenWebService")]
+    public enum ErrorType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GOOD = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CONNECTION_ERROR = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DISCONNECTED = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MANAGEREXIST = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MANAGERISCONNECTED = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PLAYERINGROUP = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NOT_POSSIBLE = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HAVENT_SCHEDULE = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PLAYLIST_EMPTY = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SERIAL_NOT_EXIST = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SERIAL_ALREADY_USED = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LICENSE_NOT_VALID = 11,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="Silverlight", ConfigurationName="ServiceReference1.ManagerDuplexService", CallbackContract=typeof(WpfApplication1.ServiceReference1.ManagerDuplexServiceCallback))]
+    public interface ManagerDuplexService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="Silverlight/ManagerDuplexService/Notify", ReplyAction="Silverlight/ManagerDuplexService/NotifyResponse")]
+        void Notify(long managerId, string sessionId);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ManagerDuplexServiceCallback {
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="Silverlight/ManagerDuplexService/ReceiveRefresh")]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlayerPerformance>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ManagerPlayerEvent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_StatusM>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_StatusM))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.MonitoringFilter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.MonitoringFilter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.UpdateFilter>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.UpdateFilter))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_LogMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_LogMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlaylistComponentFull>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlaylistComponentFull))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_MediaPeriod>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_MediaPeriod))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ZoneMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ZoneMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ZonePlaylist>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ZonePlaylist))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerProfil>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerProfil))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerProfilScreen>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerProfilScreen))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Folder>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Folder))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.AttachedFile>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.AttachedFile))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.MediaExtension>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.MediaExtension))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Template>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Template))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.LogMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.LogMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Playlist>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Playlist))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlaylistComponent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlaylistComponent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlaylistBanner>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlaylistBanner))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Media>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Media))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.TemplateMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.TemplateMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerSpecificContent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerSpecificContent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Banner>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Banner))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlayerStatus))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.MarkerMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerPerformance>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerPerformance))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerCodecGraphics>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerCodecGraphics))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.BrilarenFeedExport))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<long>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<string>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<byte[]>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.Dictionary<long, long>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<bool>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.EntityKey))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.EntityKeyMember>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.EntityKeyMember))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.EntityObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.StructuralObject))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlayerSpecificContent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Category>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Category))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ManagerPlayerAlert>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Banner>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Banner))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ErrorType))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ManagerPlayerAlert))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlayerPerformance))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.PlayerScreen>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.PlayerScreen))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlayerCodecGraphics))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlayerSpecificContent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ManagerPlayerEvent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerWindow>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerWindow))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Manager))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerStatus))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerProfil>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerProfil))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerAlert>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerAlert))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerEvent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerEvent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Country>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Country))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.TimeZone>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.TimeZone))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ServerSetting))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.TwitterApp>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.TwitterApp))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.FacebookApp>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.FacebookApp))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Marker))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Marker>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Media>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Media))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.MarkerMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Route))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Route>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.RouteMarker))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.RouteMarker>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerDuplex>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerDuplex))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ZoneShape>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ZoneShape))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ZoneTemplateMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ZoneTemplateMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ZoneText>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ZoneText))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.TVFeed>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.TVFeed))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.Tagword>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.Tagword))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_TagwordPlayer>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_TagwordPlayer))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_TagwordMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_TagwordMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_TemplateMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_TemplateMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_XMLMedia_Feed>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_XMLMedia_Feed))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.XMLMedia>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.XMLMedia))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.XMLFeed>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.XMLFeed))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.XMLMediaData>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.XMLMediaData))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.XMLMediaTitle>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.XMLMediaTitle))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Playlist>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Playlist))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlaylistComponent>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlaylistComponent))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlaylistBanner>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlaylistBanner))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlaylistManagerRight>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlaylistManagerRight))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_ScheduleList>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_ScheduleList))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Box>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Box))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.BoxGroup>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.BoxGroup))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Manager>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.ManagerIpRestriction>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.ManagerIpRestriction))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Group>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Group))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_Player>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_Player))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlayerAddOn>))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WpfApplication1.ServiceReference1.View_PlayerAddOn))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.List<WpfApplication1.ServiceReference1.View_PlayerCodecGraphics>))]
+        void ReceiveRefresh(long id, string type, string zone, object brilarenObject, long objectId);
+    }
+}
