@@ -1,0 +1,26 @@
+namespace WpfApplication1.ServiceReference1 {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="View_Folder", Namespace="http://schemas.datacontract.org/2004/07/BrilarenWebService", IsReference=true)]
+    [System.SerializableAttribute()]
+    public class View_Folder : WpfApplication1.ServiceReference1.EntityObject {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+    }
+}
