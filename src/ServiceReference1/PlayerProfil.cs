@@ -8,7 +8,23 @@ namespace WpfApplication1.ServiceReference1 {
     public class PlayerProfil : WpfApplication1.ServiceReference1.EntityObject {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<long> BoxIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> BoxId {
+            get {
+                return this.BoxIdField;
+            }
+            set {
+                if ((this.BoxIdField.Equals(value) != true)) {
+                    this.BoxIdField = value;
+                    this.RaisePropertyChanged("BoxId");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {

@@ -14,6 +14,9 @@ namespace WpfApplication1.ServiceReference1 {
         private System.Nullable<long> GroupIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -38,6 +41,19 @@ namespace WpfApplication1.ServiceReference1 {
                 if ((this.GroupIdField.Equals(value) != true)) {
                     this.GroupIdField = value;
                     this.RaisePropertyChanged("GroupId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }

@@ -8,6 +8,9 @@ namespace WpfApplication1.ServiceReference1 {
     public class View_Group : WpfApplication1.ServiceReference1.EntityObject {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<long> BoxIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long IdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -15,6 +18,19 @@ namespace WpfApplication1.ServiceReference1 {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<long> ParentGroupIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<long> BoxId {
+            get {
+                return this.BoxIdField;
+            }
+            set {
+                if ((this.BoxIdField.Equals(value) != true)) {
+                    this.BoxIdField = value;
+                    this.RaisePropertyChanged("BoxId");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Id {

@@ -8,6 +8,9 @@ namespace WpfApplication1.ServiceReference1 {
     public class View_PlaylistComponent : WpfApplication1.ServiceReference1.EntityObject {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<long> ManagerIdAddedByField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -30,6 +33,19 @@ namespace WpfApplication1.ServiceReference1 {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<long> TypeIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<long> ManagerIdAddedBy {

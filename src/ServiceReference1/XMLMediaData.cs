@@ -11,6 +11,9 @@ namespace WpfApplication1.ServiceReference1 {
         private System.Nullable<int> ColumnIndexField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private long IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<int> RowIndexField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -28,6 +31,19 @@ namespace WpfApplication1.ServiceReference1 {
                 if ((this.ColumnIndexField.Equals(value) != true)) {
                     this.ColumnIndexField = value;
                     this.RaisePropertyChanged("ColumnIndex");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }
