@@ -31,7 +31,7 @@ namespace WpfApplication1
 			long serverDate;
 			// The server timestamp is stored once here; every later Status read extrapolates from
 			// it using the local clock.
-			sample.GetMonitoring( out listPLayer, out serverDate, "", "" );
+			sample.GetMonitoring( out listPLayer, out serverDate, login, password );
 			Monitoring.ServerDate = serverDate;
 		}
 

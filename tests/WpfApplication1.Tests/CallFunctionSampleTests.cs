@@ -155,11 +155,17 @@ namespace WpfApplication1.Tests
         }
 
         [Fact]
-        public void SendUpdateShowsInMonitoring()
+        public void PlayerMonitoringGetsTheServerDateAndSendUpdateShows()
         {
+            // As the screen: the group tree first, then the statuses with the login, which gives the
+            // server date that tells recent players from silent ones.
+            List<View_Group> groups;
+            sample.GetGroup(out groups, Login, Password);
             List<View_StatusM> statuses;
             long serverDate;
             Assert.Equal(ErrorType.GOOD, sample.GetMonitoring(out statuses, out serverDate, Login, Password));
+            Assert.InRange(new DateTime(serverDate), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+            Assert.True(serverDate - (long)statuses.Single(s => s.PlayerId == 102).LastNotify > TimeSpan.FromDays(2).Ticks);
             Assert.Equal(ErrorType.GOOD, sample.SendUpdate(new List<long> { 101 }, "", ""));
             Assert.Equal(ErrorType.GOOD, sample.GetMonitoring(out statuses, out serverDate, "", ""));
             View_StatusM lobby = statuses.Single(s => s.PlayerId == 101);
