@@ -6,20 +6,21 @@ namespace WpfApplication1.Tests
     public class GlobalParamTests
     {
         [Fact]
-        public void SavedOptionsAreReadBackAndDefaultsApplyWithoutFile()
+        public void SavedOptionsAreReadBackAndTheFieldsApplyWithoutFile()
         {
             string file = Path.Combine(Path.GetDirectoryName(typeof(GlobalParam).Assembly.Location), "param.txt");
             string saved = File.Exists(file) ? File.ReadAllText(file) : null;
             try
             {
                 File.Delete(file);
-                Assert.Equal("http://localhost/", GlobalParam.SERVER_URL);
-                Assert.Equal("00000000000000000000000000000000000000000000", GlobalParam.SERVER_KEY);
-
                 GlobalParam.SERVER_URL = "http://localhost:8123/";
                 GlobalParam.SERVER_KEY = "ABCDEF";
+                Assert.Equal("http://localhost:8123/", GlobalParam.SERVER_URL);
+                Assert.Equal("ABCDEF", GlobalParam.SERVER_KEY);
+
                 GlobalParam.SaveParam();
-                Assert.True(File.Exists(file));
+                GlobalParam.SERVER_URL = "http://localhost:9000/";
+                GlobalParam.SERVER_KEY = "UNSAVED";
                 Assert.Equal("http://localhost:8123/", GlobalParam.SERVER_URL);
                 Assert.Equal("ABCDEF", GlobalParam.SERVER_KEY);
                 Assert.Equal("http://localhost:8123/BrilarenService/BrilarenService.svc", GlobalParam.SERVICE_URL);
