@@ -143,7 +143,7 @@ namespace StandIn
 
         static bool Matches(string name, string filter)
         {
-            return name != null && name.Contains(filter ?? "");
+            return string.IsNullOrEmpty(filter) || (name != null && name.Contains(filter));
         }
 
         // Answers DISCONNECTED with an empty list unless the session belongs to the manager.
