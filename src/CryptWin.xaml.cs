@@ -16,7 +16,7 @@ namespace WpfApplication1
         private void btnValidate_Click(object sender, RoutedEventArgs e)
         {
             ServiceSample ss = new ServiceSample();
-            txtDataCrypted.Text=ss.GetPasswordEncrypt(txtBoxData.Text, GlobalParam.SERVER_KEY);
+            txtDataCrypted.Text=ss.GetPasswordEncrypt(txtBoxData.Text, txtBoxKey.Text);
         }
     }
 }

@@ -180,15 +180,27 @@ namespace WpfApplication1
            
             if (methodInvoke != null)
             {
-                object[] parameters = TreeNode.GetParamFromNode(methodInvoke, allnodes);
-                Object obInstance = null;
-                if (classInvoke == 0) 
-                     obInstance = Activator.CreateInstance(typeof(DetailSample)); 
-                else if (classInvoke == 1)
-                    obInstance = Activator.CreateInstance(typeof(ServiceSample));
-                else
-                    obInstance = Activator.CreateInstance(typeof(ComplexSample));
-                object returnValues = methodInvoke.Invoke(obInstance, parameters);
+                object[] parameters;
+                object returnValues;
+                try
+                {
+                    parameters = TreeNode.GetParamFromNode(methodInvoke, allnodes);
+                    Object obInstance = null;
+                    if (classInvoke == 0) 
+                         obInstance = Activator.CreateInstance(typeof(DetailSample)); 
+                    else if (classInvoke == 1)
+                        obInstance = Activator.CreateInstance(typeof(ServiceSample));
+                    else
+                        obInstance = Activator.CreateInstance(typeof(ComplexSample));
+                    returnValues = methodInvoke.Invoke(obInstance, parameters);
+                }
+                catch (Exception ex)
+                {
+                    // A value that doesn't convert, or a call that fails (no server), is shown
+                    // rather than ending the program.
+                    MessageBox.Show((ex.InnerException ?? ex).Message);
+                    return;
+                }
 
                 if (classInvoke == 0 || classInvoke == 1)
                 {

@@ -216,6 +216,8 @@ namespace WpfApplication1
             {
                 long lastSynchro = 0;
                 retour = client.GetPlayerStatus(out listResult, ref lastSynchro, manager.Id, sessionId);
+                // A cached session has no login date: the server's sync date stands in for it.
+                if (serverDate == 0) serverDate = lastSynchro;
             }
             return retour;
         }
@@ -750,7 +752,7 @@ namespace WpfApplication1
          /// <param name="login"> login of user account in PELRIMEX</param>
          /// <param name="password"> password of user account in PELRIMEX</param>
          /// <returns>ErrorType : GOOD = no error... else = error</returns>
-         public ErrorType SetXMLMediaData(List<XMLMediaData> listResult, string login = "", string password = "")
+         public ErrorType SetXMLMediaData(ref List<XMLMediaData> listResult, string login = "", string password = "")
          {
              ErrorType retour = ErrorType.CONNECTION_ERROR;
              

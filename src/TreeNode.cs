@@ -192,16 +192,6 @@ namespace WpfApplication1
 			List<object> outputValues = new List<object>();
 
 			var methodParams = methodInfo.GetParameters();
-			foreach (var p1 in methodParams)
-			{
-				if (p1.IsOut)
-				{
-					// A null slot is added for every out parameter before any value from the tree.
-					// So out slots always come first in the argument array.
-					outputValues.Add(null);
-				}
-			}
-
 			// Only the first root's children become arguments, in their order in the tree.
 			foreach (var node in listNode[0].Childs)
 			{
@@ -212,7 +202,9 @@ namespace WpfApplication1
 				}
 				else if (node.Childs.Count == 0)
 				{
-					outputValues.Add(Convert.ChangeType(node.Value, node.Type));
+					// As for nested values: nullable types are unwrapped, and an empty value-type
+					// entry becomes null, which the invoke passes as the type's default.
+					outputValues.Add(node.Value == "" && node.Type.IsValueType ? null : Convert.ChangeType(node.Value, Nullable.GetUnderlyingType(node.Type) ?? node.Type));
 				}
 				else if(node.Type.IsGenericType && node.Type.GetGenericTypeDefinition() == typeof(List<>))
 				{
@@ -220,9 +212,16 @@ namespace WpfApplication1
 					foreach (var item in node.Childs)
 					{
 						// Items left empty are skipped, so unused slots add no entries to the
-						// list.
-						if (item.Value != "")
-							(outputList as System.Collections.IList).Add(Convert.ChangeType(item.Value, item.Type));
+						// list. A complex item holds its values in its child nodes.
+						if (item.Childs.Count > 0 && item.Childs.Any(l1 => l1.Value != ""))
+						{
+							object outputItem = Activator.CreateInstance(item.Type, null);
+							foreach (var internalNode in item.Childs.Where(l1 => l1.Value != ""))
+								item.Type.GetProperty(internalNode.Name).SetValue(outputItem, Convert.ChangeType(internalNode.Value, Nullable.GetUnderlyingType(internalNode.Type) ?? internalNode.Type), null);
+							(outputList as System.Collections.IList).Add(outputItem);
+						}
+						else if (item.Value != "")
+							(outputList as System.Collections.IList).Add(Convert.ChangeType(item.Value, Nullable.GetUnderlyingType(item.Type) ?? item.Type));
 					}
 					outputValues.Add(outputList);
 				}
@@ -246,6 +245,12 @@ namespace WpfApplication1
 					}
 					outputValues.Add(outputComplex);
 				}
+			}
+			// Each out parameter gets a null slot at its own position among the arguments.
+			for (int i = 0; i < methodParams.Length; i++)
+			{
+				if (methodParams[i].IsOut)
+					outputValues.Insert(i, null);
 			}
 			return outputValues.ToArray();
 		}
@@ -271,13 +276,20 @@ namespace WpfApplication1
 			}
 			else
 			{
-				var tempLastParentId = lastParentId;
+				// With no parent inside the list, the passes start from the groups themselves.
+				var tempLastParentId = lastParentId.Count > 0 ? lastParentId : listGroup.Select(l1 => (long?)l1.Id).ToList();
 				while (true)
 				{
 					// Each pass replaces the ids with their own groups' distinct parents. This
-					// repeats until a null parent or a single shared ancestor is reached.
+					// repeats until a null parent, a single shared ancestor, or ids that are all
+					// outside the list are reached; then the first of those ids is the root.
+					var previousParentId = tempLastParentId;
 					tempLastParentId =(from l1 in listGroup where tempLastParentId.Contains(l1.Id) select l1.ParentGroupId).Distinct().ToList();
-					if (tempLastParentId.Contains(null))
+					if (tempLastParentId.Count == 0)
+					{
+						root = new TreeNode((long?)previousParentId[0], "Root"); break;
+					}
+					else if (tempLastParentId.Contains(null))
 					{
 						root = new TreeNode((long?)null, "Root"); break;
 					}

@@ -48,6 +48,9 @@ namespace WpfApplication1
 
      private void btnUpload_Click(object sender, RoutedEventArgs e)
      {
+         // No group selected yet: there is nowhere to upload to.
+         if (treeGroup.SelectedItem == null)
+             return;
          OpenFileDialog dlg = new OpenFileDialog();
 
          dlg.Filter = "All Files (*.swf, *.swa, *.bmp, *.gif, *.jpg, *.jpeg, *.png, *.avi, *.qt, *.mpg, *.mpeg, *.m1v, *.mp2, *.wmv, *.qt, *.mov, *.mp4, *.m2v, *.3gp, *.3g2, *.divx)|*.swf; *.swa; *.bmp; *.gif; *.jpg; *.jpeg; *.png; *.avi; *.qt; *.mpg; *.mpeg; *.m1v; *.mp2; *.wmv; *.qt; *.mov; *.mp4; *.m2v; *.3gp; *.3g2; *.divx|Flash Files (*.swf, *.swa)|*.swf; *.swa|Image Files (*.bmp, *.gif, *.jpg, *.jpeg, *.png)|*.bmp; *.gif; *.jpg; *.jpeg; *.png|Video files (*.avi, *.qt, *.mpg, *.mpeg, *.m1v, *.mp2, *.wmv, *.qt, *.mov, *.mp4, *.m2v, *.3gp, *.3g2, *.divx)|*.avi; *.qt; *.mpg; *.mpeg; *.m1v; *.mp2; *.wmv; *.qt; *.mov; *.mp4; *.m2v; *.3gp; *.3g2; *.divx";
@@ -96,6 +99,9 @@ namespace WpfApplication1
 
      private void btnDelete_Click(object sender, RoutedEventArgs e)
      {
+         // No group selected yet: there is nothing to delete from.
+         if (treeGroup.SelectedItem == null)
+             return;
          sample.DeleteMedia((gridMedia.SelectedItem as View_Media), (treeGroup.SelectedItem as TreeNode).Id ?? 0L, "", "");
          // Reloads the list from the service rather than removing the item locally.
          treeGroup_SelectedItemChanged(null, null);

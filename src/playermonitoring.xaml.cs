@@ -50,6 +50,9 @@ namespace WpfApplication1
 
 		private void btnValidate_Click( object sender, RoutedEventArgs e )
 		{
+			// No group selected yet: the grid has no rows to send.
+			if( gridPlayer.ItemsSource == null )
+				return;
 			// Only checked rows are sent; with none checked an empty id list is still passed to
 			// SendUpdate.
 			var listId = ( gridPlayer.ItemsSource as ObservableCollection<Monitoring> ).Where( l1 => l1.IsChecked ).Select( l1 => l1.player.PlayerId ).ToList();

@@ -69,10 +69,13 @@ namespace WpfApplication1
 
 		private void btnValidate_Click( object sender, RoutedEventArgs e )
 		{
+			// No feed chosen: there is nothing to save.
+			if( gridFeedData.ItemsSource == null )
+				return;
 			var listResult = new List<XMLMediaData>();
 			( gridFeedData.ItemsSource as ObservableCollection<FeedRow> ).Select( l1 => l1.ListColUpdated ).ToList().ForEach( x => listResult.AddRange( x ) );
 
-			sample.SetXMLMediaData( listResult, "", "" );
+			sample.SetXMLMediaData( ref listResult, "", "" );
 		}
 
 		private void gridFeedData_LoadingRow( object sender, DataGridRowEventArgs e )

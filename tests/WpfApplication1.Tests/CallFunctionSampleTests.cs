@@ -146,7 +146,8 @@ namespace WpfApplication1.Tests
 
             var changed = new List<XMLMediaData>();
             rows.Select(r => r.ListColUpdated).ToList().ForEach(x => changed.AddRange(x));
-            Assert.Equal(ErrorType.GOOD, sample.SetXMLMediaData(changed, "", ""));
+            Assert.Equal(ErrorType.GOOD, sample.SetXMLMediaData(ref changed, "", ""));
+            Assert.All(changed, c => Assert.NotEqual(0L, c.Id));
             sample.GetXMLMediaData(out cells, 502, "", "");
             Assert.Equal(3, cells.Count);
             Assert.Equal("4.00", cells.Single(c => c.RowIndex == 0 && c.ColumnIndex == 1).Text);

@@ -34,6 +34,12 @@ namespace WpfApplication1.Tests
             Assert.Equal(new[] { "A", "B" }, box.Childs.Select(n => n.Name));
 
             Assert.Null(Assert.Single(TreeNode.GetTreeNode(new List<View_Group>())).Id);
+
+            // A lone group whose parent is outside the list hangs under that parent.
+            var lone = System.Threading.Tasks.Task.Run(() => TreeNode.GetTreeNode(new List<View_Group> { Group(20, "Shop", 7) }));
+            Assert.True(lone.Wait(5000));
+            Assert.Equal(7L, lone.Result[0].Id);
+            Assert.Equal("Shop", Assert.Single(lone.Result[0].Childs).Name);
         }
 
         // As MainWindow's Invoke: one root named after the method, a child per in parameter.
@@ -46,7 +52,7 @@ namespace WpfApplication1.Tests
         }
 
         [Fact]
-        public void ArgumentsPutOutSlotsFirstAndSkipEmptyListItems()
+        public void ArgumentsLeaveOutSlotsAndEmptyValuesNullAndSkipEmptyListItems()
         {
             MethodInfo method = typeof(DetailSample).GetMethod("GetPlaylist");
             var tree = InputTree(method);
@@ -64,6 +70,12 @@ namespace WpfApplication1.Tests
             Assert.Equal(new List<long> { 7, 9 }, args[1]);
             Assert.Equal(3L, args[2]);
             Assert.Equal("abc", args[3]);
+
+            // A value-type parameter left empty is passed as null, the invoke's default.
+            method = typeof(ServiceSample).GetMethod("GetFolder");
+            args = TreeNode.GetParamFromNode(method, InputTree(method));
+            Assert.Equal(4, args.Length);
+            Assert.Null(args[1]);
         }
 
         [Fact]
@@ -87,6 +99,16 @@ namespace WpfApplication1.Tests
             Assert.Equal(-3L, built.FolderId);
             Assert.Null(built.GroupId);
             Assert.Equal(4L, args[1]);
+
+            // A list of data contracts: each item filled in becomes one, the empty ones are skipped.
+            method = typeof(ServiceSample).GetMethod("SetXMLMediaData");
+            tree = InputTree(method);
+            TreeNode cell = tree[0].Childs[0].Childs[1];
+            cell.Childs.Single(n => n.Name == "Text").Value = "Soup";
+            cell.Childs.Single(n => n.Name == "ColumnIndex").Value = "2";
+            var cells = Assert.IsType<List<XMLMediaData>>(TreeNode.GetParamFromNode(method, tree)[0]);
+            Assert.Equal("Soup", Assert.Single(cells).Text);
+            Assert.Equal(2, cells[0].ColumnIndex);
         }
 
         [Fact]
