@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using WpfApplication1.ServiceReference1;
 using Xunit;
 
@@ -26,7 +27,7 @@ namespace WpfApplication1.Tests
         }
 
         [Fact]
-        public void GroupTreeRootIsTheSharedAncestorOutsideTheList()
+        public async Task GroupTreeRootIsTheSharedAncestorOutsideTheList()
         {
             var tree = TreeNode.GetTreeNode(new List<View_Group> { Group(10, "Box", 1), Group(11, "B", 10), Group(12, "A", 10) });
             Assert.Equal(1L, tree[0].Id);
@@ -36,10 +37,10 @@ namespace WpfApplication1.Tests
             Assert.Null(Assert.Single(TreeNode.GetTreeNode(new List<View_Group>())).Id);
 
             // A lone group whose parent is outside the list hangs under that parent.
-            var lone = System.Threading.Tasks.Task.Run(() => TreeNode.GetTreeNode(new List<View_Group> { Group(20, "Shop", 7) }));
-            Assert.True(lone.Wait(5000));
-            Assert.Equal(7L, lone.Result[0].Id);
-            Assert.Equal("Shop", Assert.Single(lone.Result[0].Childs).Name);
+            var lone = Task.Run(() => TreeNode.GetTreeNode(new List<View_Group> { Group(20, "Shop", 7) }));
+            Assert.Same(lone, await Task.WhenAny(lone, Task.Delay(5000)));
+            Assert.Equal(7L, (await lone)[0].Id);
+            Assert.Equal("Shop", Assert.Single((await lone)[0].Childs).Name);
         }
 
         // As MainWindow's Invoke: one root named after the method, a child per in parameter.
