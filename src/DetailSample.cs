@@ -14,13 +14,13 @@ namespace WpfApplication1
         {
             System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress(GlobalParam.SERVICE_URL);
             System.ServiceModel.BasicHttpBinding binding;
-            if(@GlobalParam.SERVICE_URL.Contains("https:/"))
+            if(GlobalParam.SERVICE_URL.Contains("https:/"))
                 binding =new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport);
             else 
                 binding = new System.ServiceModel.BasicHttpBinding();
 
             binding.MaxBufferSize = int.MaxValue;
-            binding.MaxReceivedMessageSize = 2147483647;
+            binding.MaxReceivedMessageSize = int.MaxValue;
             client = new ServiceReference1.ManagerServiceClient(binding, address);
 
         }

@@ -19,7 +19,7 @@ namespace WpfApplication1
 
         public PlaylistManagement()
         {
-            InitializeComponent(); ;
+            InitializeComponent();
         }
 
         public PlaylistManagement(string login, string password)

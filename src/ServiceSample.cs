@@ -35,7 +35,7 @@ namespace WpfApplication1
             }
 
             binding.MaxBufferSize = Int32.MaxValue;
-            binding.MaxReceivedMessageSize = 2147483647;
+            binding.MaxReceivedMessageSize = Int32.MaxValue;
 
             client = new ManagerServiceClient(binding, endpoint);
         }
@@ -68,7 +68,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetGroupByName(out List<View_Group> filteredList, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             List<View_Group> listResult;
 
             filteredList = new List<View_Group>();
@@ -143,7 +143,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetPlayer(out List<View_Player> listResult, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR;;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             listResult = new List<View_Player>();
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
@@ -162,7 +162,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetPlayerByName(out List<View_Player> filteredList, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             List<View_Player> listResult;
 
             filteredList = new List<View_Player>();
@@ -188,7 +188,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetPlayerByFilter(out List<View_Player> filteredList, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             filteredList = new List<View_Player>();
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
@@ -231,7 +231,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetMonitoringByName(out List<View_StatusM> filteredList, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             List<View_StatusM> listResult;
             long serverDate;
 
@@ -346,7 +346,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetMediaByName(out List<View_Media> filteredList, long groupId, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             List<View_Media> listResult;
 
             filteredList = new List<View_Media>();
@@ -439,7 +439,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
         public ErrorType GetTriggerByName(out List<View_Media> filteredList, long groupId, string filter, string login = "", string password = "")
         {
-            ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+            ErrorType retour = ErrorType.CONNECTION_ERROR;
             List<View_Media> listResult;
 
             filteredList = new List<View_Media>();
@@ -486,7 +486,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
          public ErrorType GetTemplateByName(out List<View_Template> filteredList, long groupId, string filter, string login = "", string password = "")
          {
-             ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+             ErrorType retour = ErrorType.CONNECTION_ERROR;
              List<View_Template> listResult;
 
              filteredList = new List<View_Template>();
@@ -598,7 +598,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
          public ErrorType GetPlaylistByName(out List<View_Playlist> filteredList, List<long> listGroupId, string filter, string login = "", string password = "")
          {
-             ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+             ErrorType retour = ErrorType.CONNECTION_ERROR;
              List<View_Playlist> listResult;
 
              filteredList = new List<View_Playlist>();
@@ -648,7 +648,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
          public ErrorType AddPlaylistMedia(ref View_PlaylistComponent component, long groupId, string login = "", string password = "")
          {
-             ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+             ErrorType retour = ErrorType.CONNECTION_ERROR;
 
              if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
              {
@@ -667,7 +667,7 @@ namespace WpfApplication1
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
          public ErrorType GetXMLMedia(out List<XMLMedia> listResult, long groupId, string login = "", string password = "")
          {
-             ErrorType retour = ErrorType.CONNECTION_ERROR; ;
+             ErrorType retour = ErrorType.CONNECTION_ERROR;
              listResult = new List<XMLMedia>();
 
              if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")

@@ -272,7 +272,7 @@ namespace WpfApplication1
 			}
 			else if(lastParentId.Count ==1)
 			{
-				root = new TreeNode((long?)lastParentId[0], "Root");				
+				root = new TreeNode(lastParentId[0], "Root");				
 			}
 			else
 			{
@@ -287,7 +287,7 @@ namespace WpfApplication1
 					tempLastParentId =(from l1 in listGroup where tempLastParentId.Contains(l1.Id) select l1.ParentGroupId).Distinct().ToList();
 					if (tempLastParentId.Count == 0)
 					{
-						root = new TreeNode((long?)previousParentId[0], "Root"); break;
+						root = new TreeNode(previousParentId[0], "Root"); break;
 					}
 					else if (tempLastParentId.Contains(null))
 					{
@@ -295,7 +295,7 @@ namespace WpfApplication1
 					}
 					else if (tempLastParentId.Count == 1)
 					{
-						root = new TreeNode((long?)tempLastParentId[0], "Root"); break;
+						root = new TreeNode(tempLastParentId[0], "Root"); break;
 					}
 
 				}
@@ -314,7 +314,7 @@ namespace WpfApplication1
 			var childNode = from g in listGroup where g.ParentGroupId == root.Id orderby g.Name select g;
 			foreach (var item in childNode)
 			{
-				TreeNode tempNode = new TreeNode((long?)item.Id, item.Name);
+				TreeNode tempNode = new TreeNode(item.Id, item.Name);
 				AddNodeChild(listGroup, tempNode);
 				root.Childs.Add(tempNode);
 
