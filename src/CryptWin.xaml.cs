@@ -15,8 +15,8 @@ namespace WpfApplication1
         }
         private void btnValidate_Click(object sender, RoutedEventArgs e)
         {
-            ServiceSample ss = new ServiceSample();
-            txtDataCrypted.Text=ss.GetPasswordEncrypt(txtBoxData.Text, txtBoxKey.Text);
+            ServiceSample sample = new ServiceSample();
+            txtDataCrypted.Text=sample.GetPasswordEncrypt(txtBoxData.Text, txtBoxKey.Text);
         }
     }
 }

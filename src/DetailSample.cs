@@ -34,9 +34,9 @@ namespace WpfApplication1
         private byte[] GetHashKey(string hashKey)
         {
             UTF8Encoding encoder = new UTF8Encoding();
-            string strsalt = "<SALT_PLACEHOLDER>";
-            byte[] chrtArray = encoder.GetBytes(strsalt);
-            System.Security.Cryptography.Rfc2898DeriveBytes rfc = new System.Security.Cryptography.Rfc2898DeriveBytes(hashKey, chrtArray);
+            string salt = "<SALT_PLACEHOLDER>";
+            byte[] saltBytes = encoder.GetBytes(salt);
+            System.Security.Cryptography.Rfc2898DeriveBytes rfc = new System.Security.Cryptography.Rfc2898DeriveBytes(hashKey, saltBytes);
             return rfc.GetBytes(16);
         }
         private string Encrypt(byte[] key, string dataToEncrypt)

@@ -19,10 +19,10 @@ namespace WpfApplication1
         {
             get
             {
-                string[] pa = GetParam();
+                string[] param = GetParam();
                 // The file wins once it splits into at least two parts. A saved "url;key;" splits
                 // into three parts, the last one empty.
-                if (pa.Length > 1) return pa[0];
+                if (param.Length > 1) return param[0];
                 return server_url;
             }
             // This sets only the field. The getter keeps returning the file value until SaveParam
@@ -47,8 +47,8 @@ namespace WpfApplication1
         {
             get
             {
-                string[] pa = GetParam();
-                if (pa.Length > 1) return pa[1];
+                string[] param = GetParam();
+                if (param.Length > 1) return param[1];
                 return server_key;
             }
             set { server_key = value; }

@@ -212,7 +212,7 @@ namespace WpfApplication1
 
             serverDate = 0;
 
-            if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId2(out sessionId, out manager, out serverDate, login, password) == "ok")
+            if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, out serverDate, login, password) == "ok")
             {
                 long lastSynchro = 0;
                 retour = client.GetPlayerStatus(out listResult, ref lastSynchro, manager.Id, sessionId);
@@ -256,14 +256,14 @@ namespace WpfApplication1
         /// <param name="login"> login of user account in PELRIMEX</param>
         /// <param name="password"> password of user account in PELRIMEX</param>
         /// <returns>ErrorType : GOOD = no error... else = error</returns>
-        public ErrorType SendUpdate(List<long> listPLayerId, string login = "", string password = "")
+        public ErrorType SendUpdate(List<long> listPlayerId, string login = "", string password = "")
         {
             ErrorType retour = ErrorType.CONNECTION_ERROR;
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
             {
                 Dictionary<long, long> pListResult;
-                retour = client.SetPlayerStatus(out pListResult, listPLayerId, 1, 1, 0, 0, manager.Id, sessionId);
+                retour = client.SetPlayerStatus(out pListResult, listPlayerId, 1, 1, 0, 0, manager.Id, sessionId);
             }
             return retour;
         }
@@ -419,11 +419,11 @@ namespace WpfApplication1
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
             {
-                List<View_Media> temp;
-                retour = client.GetMedia(out temp, groupId, manager.Id, sessionId);
+                List<View_Media> listResult;
+                retour = client.GetMedia(out listResult, groupId, manager.Id, sessionId);
                 if (retour == ErrorType.GOOD)
                 {
-                    filteredList =temp.Where(l1 =>l1.FolderId  < 0 && l1.FolderId != null).ToList();
+                    filteredList =listResult.Where(l1 =>l1.FolderId  < 0 && l1.FolderId != null).ToList();
                 }
             }
             return retour;
@@ -775,7 +775,7 @@ namespace WpfApplication1
             return GetErrorBySessionId(sessionId, manager, result);
         }
 
-        private string GetSessionId2(out string sessionId, out View_Manager manager, out long serverDate, string login = "", string password = "")
+        private string GetSessionId(out string sessionId, out View_Manager manager, out long serverDate, string login = "", string password = "")
         {
             string passEncrypt = GetPasswordEncrypt(password, GlobalParam.SERVER_KEY);
             ErrorType result = client.CheckLoginSDK(out sessionId, out manager, out serverDate, login, passEncrypt);

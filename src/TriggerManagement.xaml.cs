@@ -22,18 +22,18 @@ namespace WpfApplication1
         {
             InitializeComponent();
 
-            List<View_Group> li;
-            this.sample.GetGroup(out li, login, password);
-            treeGroup.ItemsSource = TreeNode.GetTreeNode(li);
+            List<View_Group> listGroup;
+            this.sample.GetGroup(out listGroup, login, password);
+            treeGroup.ItemsSource = TreeNode.GetTreeNode(listGroup);
         }
 
         private void treeGroup_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
-            List<View_Media> li;
-            this.sample.GetTrigger(out li, (treeGroup.SelectedItem as TreeNode).Id ?? 0, "", "");
-            li.ForEach(x => x.ThumbnailPath = x.ThumbnailPath != null ? GlobalParam.MEDIA_URL + x.ThumbnailPath : "");
+            List<View_Media> listMedia;
+            this.sample.GetTrigger(out listMedia, (treeGroup.SelectedItem as TreeNode).Id ?? 0, "", "");
+            listMedia.ForEach(x => x.ThumbnailPath = x.ThumbnailPath != null ? GlobalParam.MEDIA_URL + x.ThumbnailPath : "");
             // An ObservableCollection keeps the list observable while items are edited in place.
-            gridTrigger.ItemsSource = new ObservableCollection<View_Media>(li);
+            gridTrigger.ItemsSource = new ObservableCollection<View_Media>(listMedia);
         }
 
         private void gridTrigger_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -45,11 +45,11 @@ namespace WpfApplication1
 
         private void btnPublish_Click(object sender, RoutedEventArgs e)
         {
-            View_Media m = gridTrigger.SelectedItem as View_Media;
-            if (m == null) return;
+            View_Media media = gridTrigger.SelectedItem as View_Media;
+            if (media == null) return;
             // Toggles between -3 and -4. Any other value becomes -3.
-            m.FolderId = m.FolderId == -3 ? -4 : -3;
-            sample.UpdateMedia(ref m, "", "");
+            media.FolderId = media.FolderId == -3 ? -4 : -3;
+            sample.UpdateMedia(ref media, "", "");
             // Called with nulls to refresh the button label. The handler reads neither argument.
             gridTrigger_SelectionChanged(null, null);
         }

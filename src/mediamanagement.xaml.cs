@@ -58,19 +58,19 @@ namespace WpfApplication1
          if (dlg.ShowDialog() == true)
          {
              var fInfo = new FileInfo(dlg.FileName);
-             var s = fInfo.OpenRead();
+             var stream = fInfo.OpenRead();
              // Chunks are at most 512 KB; a smaller file uses a buffer of its own size, e.g. a 100
              // KB file is sent in one call.
              var bits = new byte[Math.Min(fInfo.Length, 512 * 1024)];
 
              int bytesRead = 0;
 
-             View_Media j = null;
+             View_Media media = null;
              bool isFirst = true;
              bool isLast = false;
              while (!isLast)
              {
-                 int read = s.Read(bits, 0, bits.Length);
+                 int read = stream.Read(bits, 0, bits.Length);
                  bytesRead += read;
                  // The loop ends once the byte count reaches the file length, so an empty file
                  // still sends one zero-length chunk marked both first and last.
@@ -85,15 +85,15 @@ namespace WpfApplication1
                  }
                  // Every chunk goes to the group selected at this moment; isFirst is true only for
                  // the first call and isLast only for the final one.
-                 sample.UploadMedia(out j, dlg.SafeFileName, (treeGroup.SelectedItem as TreeNode).Id ?? 0L, isFirst, isLast, chunk, "", "");
+                 sample.UploadMedia(out media, dlg.SafeFileName, (treeGroup.SelectedItem as TreeNode).Id ?? 0L, isFirst, isLast, chunk, "", "");
                  isFirst = false;
              }
-             s.Close();
+             stream.Close();
 
              // Only the result of the last chunk call is shown; its thumbnail path is made
              // absolute just as the listing does.
-             j.ThumbnailPath = j.ThumbnailPath != null ? GlobalParam.MEDIA_URL + j.ThumbnailPath : "";
-             (gridMedia.ItemsSource as ObservableCollection<View_Media>).Add(j);
+             media.ThumbnailPath = media.ThumbnailPath != null ? GlobalParam.MEDIA_URL + media.ThumbnailPath : "";
+             (gridMedia.ItemsSource as ObservableCollection<View_Media>).Add(media);
          }
      }
 

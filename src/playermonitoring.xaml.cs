@@ -31,20 +31,20 @@ namespace WpfApplication1
 			long serverDate;
 			// The server timestamp is stored once here; every later Status read extrapolates from
 			// it using the local clock.
-			sample.GetMonitoring( out listPLayer, out serverDate, login, password );
+			sample.GetMonitoring( out listPlayer, out serverDate, login, password );
 			Monitoring.ServerDate = serverDate;
 		}
 
 		private ServiceSample sample = new ServiceSample();
 
-		private List<View_StatusM> listPLayer;
+		private List<View_StatusM> listPlayer;
 
 		private void treeGroup_SelectedItemChanged( object sender, RoutedPropertyChangedEventArgs<object> e )
 		{
 			var listMonitoring = new ObservableCollection<Monitoring>();
 			// Filters the list loaded once in the constructor, so selecting a group never
 			// refetches status from the service.
-			listPLayer.Where( l1 => l1.GroupId == ( treeGroup.SelectedItem as TreeNode ).Id ).ToList().ForEach( x => listMonitoring.Add( new Monitoring( x ) ) );
+			listPlayer.Where( l1 => l1.GroupId == ( treeGroup.SelectedItem as TreeNode ).Id ).ToList().ForEach( x => listMonitoring.Add( new Monitoring( x ) ) );
 			gridPlayer.ItemsSource = listMonitoring;
 		}
 

@@ -48,13 +48,13 @@ namespace WpfApplication1
 
 		private void btnPublish_Click( object sender, RoutedEventArgs e )
 		{
-			View_Banner tick = ( gridTicker.SelectedItem as View_Banner );
-			if( tick == null )
+			View_Banner ticker = ( gridTicker.SelectedItem as View_Banner );
+			if( ticker == null )
 				return;
 			// Toggles between -1 (published) and -2; any other value becomes -1.
-			tick.FolderId = tick.FolderId == -1 ? -2 : -1;
-			// Passed by ref, so tick may be replaced by the service's returned copy.
-			sample.UpdateTicker( ref tick, "", "" );
+			ticker.FolderId = ticker.FolderId == -1 ? -2 : -1;
+			// Passed by ref, so ticker may be replaced by the service's returned copy.
+			sample.UpdateTicker( ref ticker, "", "" );
 			// Called directly only to refresh the button label; the handler ignores sender and
 			// args.
 			gridTicker_SelectionChanged( null, null );
