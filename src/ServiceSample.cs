@@ -99,9 +99,9 @@ namespace WpfApplication1
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
             {
-                bool orderByRName = true;
+                bool onlyThisBox = true;
                 
-                retour = client.GetPlayerProfil(out listResult, manager.Id, sessionId, orderByRName);
+                retour = client.GetPlayerProfil(out listResult, manager.Id, sessionId, onlyThisBox);
             }
             return retour;
         }
@@ -122,9 +122,9 @@ namespace WpfApplication1
 
             if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
             {
-                bool orderByRName = true;
+                bool onlyThisBox = true;
 
-                retour = client.GetPlayerProfil(out listResult, manager.Id, sessionId, orderByRName);
+                retour = client.GetPlayerProfil(out listResult, manager.Id, sessionId, onlyThisBox);
 
                 if (retour == ErrorType.GOOD)
                 {
@@ -632,8 +632,8 @@ namespace WpfApplication1
 
              if ((manager != null && sessionId != "" && login == "" && password == "") || GetSessionId(out sessionId, out manager, login, password) == "ok")
              {
-                 string groupName = "";
-                 retour = client.GetPlaylistComponent(out listResult, playlistId, groupId, manager.Id, sessionId, groupName);
+                 string filter = "";
+                 retour = client.GetPlaylistComponent(out listResult, playlistId, groupId, manager.Id, sessionId, filter);
              }
              return retour;
          }
